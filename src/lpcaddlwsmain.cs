@@ -121,7 +121,7 @@ namespace ScreenCallouts
             {
                 // A count of 1 says that one instance of the data item exists, which is the
                 // single-value default.
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -577,7 +577,7 @@ namespace ScreenCallouts
             {
                 // Returning 1 reports one instance, so single-value behaviour is kept for every
                 // link and data item.
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -592,7 +592,7 @@ namespace ScreenCallouts
             try
             {
                 // Returns a count of one, the same as the Start hook.
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -607,7 +607,7 @@ namespace ScreenCallouts
             try
             {
                 // After an error the count still reads as one instance.
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1288,7 +1288,7 @@ namespace ScreenCallouts
             try
             {
                 ISessionManager objSManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage iMessage = (IMessage)objSManager.GetMessageObject();
+                IMessage iMessage = objSManager.GetMessageObject();
                 // The method text goes into the message as its source, and the error number
                 // identifies the hook family. The last two arguments are passed through unchanged
                 // for every message this class raises.
